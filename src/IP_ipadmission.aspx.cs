@@ -1,5 +1,46 @@
 #pragma warning disable 1591
 
+public partial class IP_IPAdmission {
+    
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
+    
+    protected global::System.Web.UI.WebControls.Repeater rptdocuments;
+    
+    protected global::System.Web.UI.UpdatePanel UpdatePanel3;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow tr1;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow trWristPrint;
+    
+    protected global::System.Web.UI.WebControls.DropDownList WristBandType;
+    
+    protected global::System.Web.UI.WebControls.TextBox txtreasons;
+    
+    protected global::System.Web.UI.WebControls.DropDownList DdlAuthority;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidAdmissionDate;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hidallowcategorychange;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btnBlock;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btnscheme;
+    
+    protected global::System.Web.UI.WebControls.Button btDelete;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputSubmit btnClear;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton divimgSearch;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btnPrint2;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btnAdmission;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputSubmit btnRegClose;
+}
+
 namespace ASP {
     
     
@@ -10,6 +51,230 @@ namespace ASP {
     /// Auto-generated class.
     /// </remarks>
     public partial class ip_ipadmission_aspx : global::IP_IPAdmission {
+        
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ip_ipadmission_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/IP/IPAdmission.aspx";
+            if ((global::ASP.ip_ipadmission_aspx.@__initialized == false)) {
+                global::ASP.ip_ipadmission_aspx.@__stringResource = this.ReadStringResource();
+                global::ASP.ip_ipadmission_aspx.@__initialized = true;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+
+            System.Web.UI.ScriptManager @__ctrl;
+
+            @__ctrl = new System.Web.UI.ScriptManager();
+
+            System.Web.UI.ScriptManager @__ctrl1 = @__ctrl;
+
+            ScriptManager1 = @__ctrl1; 
+            @__ctrl1.TemplateControl = this;
+            @__ctrl1.ID = "ScriptManager1";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control56(System.Web.UI.Control __ctrl) {
+
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <table style=\"width: 100%;\">\r\n                <tr>\r\n                    <th>S.No</th><th>Document</th><th>Document No</th><th>Upload</th><th></th>\r\n                </tr>\r\n            "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control57(System.Web.UI.Control __ctrl) {
+
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <tr>\r\n                    <td></td><td></td><td></td><td></td><td></td>\r\n                </tr>\r\n            "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControl__control83() {
+
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("span");
+
+            @__ctrl.TemplateControl = this;
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlSelect __BuildControl__control84() {
+
+            System.Web.UI.HtmlControls.HtmlSelect @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlSelect();
+
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "ddlDocument";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control85() {
+
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+
+            @__ctrl.TemplateControl = this;
+
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control86() {
+
+            System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputText();
+
+            @__ctrl.TemplateControl = this;
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control87() {
+
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+
+            @__ctrl.TemplateControl = this;
+
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control88() {
+
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+
+            @__ctrl.TemplateControl = this;
+
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control89() {
+
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+
+            @__ctrl.TemplateControl = this;
+
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control90() {
+
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+
+            @__ctrl.TemplateControl = this;
+
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel __BuildControl__control91() {
+
+            System.Web.UI.UpdatePanel @__ctrl;
+
+            @__ctrl = new System.Web.UI.UpdatePanel();
+
+            @__ctrl.TemplateControl = this;
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control95() {
+
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+
+            @__ctrl.TemplateControl = this;
+
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control96() {
+
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+
+            @__ctrl.TemplateControl = this;
+
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControl__control97() {
+
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+
+            @__ctrl.ImageUrl = "../img/add.png";
+
+            @__ctrl.ToolTip = "Add Document";
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControl__control98() {
+
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+
+            @__ctrl.ImageUrl = "../img/delete.png";
+
+            @__ctrl.ToolTip = "Remove Document";
+
+            return @__ctrl;
+        }
         
         /// <summary>
         /// Fills the documents repeater footer row. It alternates literal markup with child
@@ -781,6 +1046,119 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "height: 30px; width: 100px;");
 
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl1 = @__ctrl;
+
+            form1 = @__ctrl1; 
+            @__ctrl1.TemplateControl = this;
+            @__ctrl1.ID = "form1";
+
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+
+            System.Web.UI.ScriptManager @__ctrl2;
+            @__ctrl2 = this.__BuildControlScriptManager1();
+            __parser.AddParsedSubObject(@__ctrl2);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+
+            System.Web.UI.WebControls.Repeater @__ctrl3;
+            @__ctrl3 = this.__BuildControlrptdocuments();
+            __parser.AddParsedSubObject(@__ctrl3);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+
+            System.Web.UI.UpdatePanel @__ctrl4;
+            @__ctrl4 = this.__BuildControlUpdatePanel3();
+            __parser.AddParsedSubObject(@__ctrl4);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <table style=\"width: 100%;\">\r\n            <tr>\r\n                <td>Reasons</td>\r\n                <td>"));
+
+            System.Web.UI.WebControls.TextBox @__ctrl5;
+            @__ctrl5 = this.__BuildControltxtreasons();
+            __parser.AddParsedSubObject(@__ctrl5);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                <td>Approving Authority</td>\r\n                <td>"));
+
+            System.Web.UI.WebControls.DropDownList @__ctrl6;
+            @__ctrl6 = this.__BuildControlDdlAuthority();
+            __parser.AddParsedSubObject(@__ctrl6);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            </tr>\r\n        </table>\r\n        "));
+
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl7;
+            @__ctrl7 = this.__BuildControlhidAdmissionDate();
+            __parser.AddParsedSubObject(@__ctrl7);
+
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl8;
+            @__ctrl8 = this.__BuildControlhidallowcategorychange();
+            __parser.AddParsedSubObject(@__ctrl8);
+
+            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl9;
+            @__ctrl9 = this.__BuildControlbtnBlock();
+            __parser.AddParsedSubObject(@__ctrl9);
+
+            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl10;
+            @__ctrl10 = this.__BuildControlbtnscheme();
+            __parser.AddParsedSubObject(@__ctrl10);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <div style=\"text-align: center;\">\r\n            "));
+
+            System.Web.UI.WebControls.Button @__ctrl11;
+            @__ctrl11 = this.__BuildControlbtDelete();
+            __parser.AddParsedSubObject(@__ctrl11);
+
+            System.Web.UI.HtmlControls.HtmlInputSubmit @__ctrl12;
+            @__ctrl12 = this.__BuildControlbtnClear();
+            __parser.AddParsedSubObject(@__ctrl12);
+
+            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl13;
+            @__ctrl13 = this.__BuildControldivimgSearch();
+            __parser.AddParsedSubObject(@__ctrl13);
+
+            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl14;
+            @__ctrl14 = this.__BuildControlbtnPrint2();
+            __parser.AddParsedSubObject(@__ctrl14);
+
+            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl15;
+            @__ctrl15 = this.__BuildControlbtnAdmission();
+            __parser.AddParsedSubObject(@__ctrl15);
+
+            System.Web.UI.HtmlControls.HtmlInputSubmit @__ctrl16;
+            @__ctrl16 = this.__BuildControlbtnRegClose();
+            __parser.AddParsedSubObject(@__ctrl16);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </div>\r\n    "));
+
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(ip_ipadmission_aspx __ctrl) {
+
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>IP Admission</title>\r\n</head>\r\n<body>\r\n    "));
+
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
+            @__ctrl1 = this.__BuildControlform1();
+            __parser.AddParsedSubObject(@__ctrl1);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.ip_ipadmission_aspx.@__stringResource, 0);
+            this.__BuildControlTree(this);
         }
     }
 }
