@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions;
+
 namespace IPAdmission.Tests;
 
 public class PageTests(PageHost host) : IClassFixture<PageHost>
@@ -41,5 +43,24 @@ public class PageTests(PageHost host) : IClassFixture<PageHost>
 
         Assert.Matches(@"(?s)\|updatePanel\|UpdatePanel3\|\s*<table>\s*<tr id=""tr1"">.*<tr id=""trWristPrint""[^>]*>"
             + @"[^|]*<option selected=""selected"" value=""P"">Pediatric</option>[^|]*btnPrintWrist[^|]*</table>\s*\|", delta);
+    }
+
+    [Fact]
+    public void TheListsHoldTheirSettingsAndKeepTheChoice()
+    {
+        var page = host.Get();
+
+        Assert.Matches(@"<select name=""DdlAuthority""[^>]*>\s*<option value=""--Select--"">--Select--</option>"
+            + @"\s*<option value=""Medical Superintendent"">Medical Superintendent</option>\s*<option value=""Deputy Medical Superintendent"">Deputy Medical Superintendent</option>"
+            + @"\s*<option value=""Nursing Superintendent"">Nursing Superintendent</option>\s*</select>", page);
+        Assert.Matches(@"<select name=""rptdocuments\$ctl01\$ddlDocument""[^>]*>\s*<option value=""Identity Proof"">Identity Proof</option>"
+            + @"\s*<option value=""Address Proof"">Address Proof</option>\s*<option value=""Insurance Card"">Insurance Card</option>"
+            + @"\s*<option value=""Referral Letter"">Referral Letter</option>\s*</select>", page);
+
+        page = host.Post(page, new() { ["DdlAuthority"] = "Nursing Superintendent", ["rptdocuments$ctl01$ddlDocument"] = "Insurance Card", ["btnClear"] = "Clear [Alt+C]" });
+
+        Assert.Contains(@"<option selected=""selected"" value=""Nursing Superintendent"">Nursing Superintendent</option>", page);
+        Assert.Contains(@"<option selected=""selected"" value=""Insurance Card"">Insurance Card</option>", page);
+        Assert.Single(Regex.Matches(page, "<option[^>]*>Referral Letter</option>"));
     }
 }
