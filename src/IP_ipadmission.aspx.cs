@@ -72,11 +72,9 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.ScriptManager();
 
-            System.Web.UI.ScriptManager @__ctrl1 = @__ctrl;
-
-            ScriptManager1 = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "ScriptManager1";
+            ScriptManager1 = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "ScriptManager1";
 
             return @__ctrl;
         }
@@ -382,22 +380,20 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.WebControls.Repeater();
 
-            System.Web.UI.WebControls.Repeater @__ctrl1 = @__ctrl;
-
             // The field is assigned before any property is set, so the page holds the same
             // instance that the properties below configure.
-            rptdocuments = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
+            rptdocuments = @__ctrl; 
+            @__ctrl.TemplateControl = this;
             // Header, item and footer each get their own build method. The repeater runs one per
             // data item for ItemTemplate, and only once for header and footer.
-            @__ctrl1.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control56));
-            @__ctrl1.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control57));
+            @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control56));
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control57));
             // The footer is built by __BuildControl__control82, so every control in that row
             // exists only after the repeater creates its footer when data is bound. Page code has
             // to reach them through the repeater's footer item, not through page fields.
-            @__ctrl1.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control82));
-            @__ctrl1.ID = "rptdocuments";
-            @__ctrl1.Visible = true;
+            @__ctrl.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control82));
+            @__ctrl.ID = "rptdocuments";
+            @__ctrl.Visible = true;
 
             return @__ctrl;
         }
@@ -459,11 +455,9 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
 
-            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl1 = @__ctrl;
-
-            tr1 = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "tr1";
+            tr1 = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "tr1";
 
             this.__BuildControl__control100(@__ctrl.Cells);
 
@@ -563,30 +557,28 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
 
-            System.Web.UI.WebControls.DropDownList @__ctrl1 = @__ctrl;
-
-            WristBandType = @__ctrl1; 
+            WristBandType = @__ctrl; 
             // The skin is applied before the attributes and properties below, so the explicit
             // values here override anything the skin sets.
-            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("name", "WristBandType");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("name", "WristBandType");
 
             // Tab index 4 places the wristband list after the gate pass print element, which
             // carries tabindex 3 in its markup.
-            @__ctrl1.TabIndex = ((short)(4));
+            @__ctrl.TabIndex = ((short)(4));
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("onchange", "ChangeWristPrint(this.name)");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onchange", "ChangeWristPrint(this.name)");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("class", "mouse-visible divprint ");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "mouse-visible divprint ");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("size", "1");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("size", "1");
 
-            @__ctrl1.ID = "WristBandType";
+            @__ctrl.ID = "WristBandType";
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("Style", "float:right; width: 50%;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "float:right; width: 50%;");
 
-            this.__BuildControl__control105(@__ctrl1.Items);
+            this.__BuildControl__control105(@__ctrl.Items);
 
             return @__ctrl;
         }
@@ -657,13 +649,11 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
 
-            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl1 = @__ctrl;
+            trWristPrint = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "trWristPrint";
 
-            trWristPrint = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "trWristPrint";
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "display:none;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display:none;");
 
             this.__BuildControl__control103(@__ctrl.Cells);
 
@@ -700,15 +690,13 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.UpdatePanel();
 
-            System.Web.UI.UpdatePanel @__ctrl1 = @__ctrl;
-
-            UpdatePanel3 = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
+            UpdatePanel3 = @__ctrl; 
+            @__ctrl.TemplateControl = this;
             // Both print rows are inside this panel's content template. An asynchronous postback
             // that updates UpdatePanel3 re-renders tr1 and trWristPrint together, including the
             // wristband list's selection.
-            @__ctrl1.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control99));
-            @__ctrl1.ID = "UpdatePanel3";
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control99));
+            @__ctrl.ID = "UpdatePanel3";
 
             return @__ctrl;
         }
@@ -720,15 +708,13 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.WebControls.TextBox();
 
-            System.Web.UI.WebControls.TextBox @__ctrl1 = @__ctrl;
+            txtreasons = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
 
-            txtreasons = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtreasons";
 
-            @__ctrl1.ID = "txtreasons";
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("Style", "width: 85%;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 85%;");
 
             return @__ctrl;
         }
@@ -767,22 +753,20 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
 
-            System.Web.UI.WebControls.DropDownList @__ctrl1 = @__ctrl;
+            DdlAuthority = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
 
-            DdlAuthority = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DdlAuthority";
 
-            @__ctrl1.ID = "DdlAuthority";
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("class", "chooseCombo");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "chooseCombo");
 
             // The width is 88 percent of the containing element, not a pixel size.
             System.Web.UI.WebControls.Unit @__unit = new System.Web.UI.WebControls.Unit(88, System.Web.UI.WebControls.UnitType.Percentage);
 
-            @__ctrl1.Width = @__unit;
+            @__ctrl.Width = @__unit;
 
-            this.__BuildControl__control111(@__ctrl1.Items);
+            this.__BuildControl__control111(@__ctrl.Items);
 
             return @__ctrl;
         }
@@ -794,14 +778,12 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
 
-            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl1 = @__ctrl;
+            hidAdmissionDate = @__ctrl; 
+            @__ctrl.TemplateControl = this;
 
-            hidAdmissionDate = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("type", "hidden");
-
-            @__ctrl1.ID = "hidAdmissionDate";
+            @__ctrl.ID = "hidAdmissionDate";
 
             return @__ctrl;
         }
@@ -813,14 +795,12 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
 
-            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl1 = @__ctrl;
+            hidallowcategorychange = @__ctrl; 
+            @__ctrl.TemplateControl = this;
 
-            hidallowcategorychange = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("type", "hidden");
-
-            @__ctrl1.ID = "hidallowcategorychange";
+            @__ctrl.ID = "hidallowcategorychange";
 
             return @__ctrl;
         }
@@ -836,17 +816,15 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlInputButton();
 
-            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl1 = @__ctrl;
+            btnBlock = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "btnBlock";
 
-            btnBlock = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "btnBlock";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "button");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("type", "button");
+            @__ctrl.Value = "button";
 
-            @__ctrl1.Value = "button";
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "display: none;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
 
             return @__ctrl;
         }
@@ -862,17 +840,15 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlInputButton();
 
-            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl1 = @__ctrl;
+            btnscheme = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "btnscheme";
 
-            btnscheme = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "btnscheme";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "button");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("type", "button");
+            @__ctrl.Value = "button";
 
-            @__ctrl1.Value = "button";
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "display: none;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
 
             return @__ctrl;
         }
@@ -884,28 +860,26 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.WebControls.Button();
 
-            System.Web.UI.WebControls.Button @__ctrl1 = @__ctrl;
-
-            btDelete = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ApplyStyleSheetSkin(this);
-            @__ctrl1.ID = "btDelete";
+            btDelete = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btDelete";
 
             // Alt+L is the shortcut for Delete, and the button text shows the same key. Both must
             // change together.
-            @__ctrl1.AccessKey = "L";
+            @__ctrl.AccessKey = "L";
 
-            @__ctrl1.CssClass = "NewButton";
+            @__ctrl.CssClass = "NewButton";
 
             // Delete starts disabled, so it renders with the disabled attribute and cannot be
             // clicked until page code enables it.
-            @__ctrl1.Enabled = false;
+            @__ctrl.Enabled = false;
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("Style", "height: 30px; width: 100px; margin-right: 1%;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 100px; margin-right: 1%;");
 
-            @__ctrl1.Text = " Delete [Alt+L]";
+            @__ctrl.Text = " Delete [Alt+L]";
 
-            @__ctrl1.ToolTip = "Delete Admission";
+            @__ctrl.ToolTip = "Delete Admission";
 
             return @__ctrl;
         }
@@ -917,23 +891,21 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlInputSubmit();
 
-            System.Web.UI.HtmlControls.HtmlInputSubmit @__ctrl1 = @__ctrl;
+            btnClear = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "btnClear";
 
-            btnClear = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "btnClear";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "submit");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("type", "submit");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("accesskey", "C");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("accesskey", "C");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "NewButton");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("class", "NewButton");
+            @__ctrl.Value = "Clear [Alt+C]";
 
-            @__ctrl1.Value = "Clear [Alt+C]";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 30px; width: 100px; margin-left: 1%;");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "height: 30px; width: 100px; margin-left: 1%;");
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("title", "Clear");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "Clear");
 
             return @__ctrl;
         }
@@ -945,24 +917,22 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlInputButton();
 
-            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl1 = @__ctrl;
+            divimgSearch = @__ctrl; 
+            @__ctrl.TemplateControl = this;
 
-            divimgSearch = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "button");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("type", "button");
+            @__ctrl.ID = "divimgSearch";
 
-            @__ctrl1.ID = "divimgSearch";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("accesskey", "R");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("accesskey", "R");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "NewButton");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("class", "NewButton");
+            @__ctrl.Value = "Search [Alt+R]";
 
-            @__ctrl1.Value = "Search [Alt+R]";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 30px; width: 100px");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "height: 30px; width: 100px");
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("title", "Search Patient");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "Search Patient");
 
             return @__ctrl;
         }
@@ -974,24 +944,22 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlInputButton();
 
-            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl1 = @__ctrl;
+            btnPrint2 = @__ctrl; 
+            @__ctrl.TemplateControl = this;
 
-            btnPrint2 = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "button");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("type", "button");
+            @__ctrl.ID = "btnPrint2";
 
-            @__ctrl1.ID = "btnPrint2";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("accesskey", "P");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("accesskey", "P");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "NewButton");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("class", "NewButton");
+            @__ctrl.Value = "Print [Alt+P]";
 
-            @__ctrl1.Value = "Print [Alt+P]";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 30px; width: 100px; margin-left: 1%");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "height: 30px; width: 100px; margin-left: 1%");
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("title", "Print");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("title", "Print");
 
             return @__ctrl;
         }
@@ -1003,21 +971,19 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlInputButton();
 
-            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl1 = @__ctrl;
+            btnAdmission = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "btnAdmission";
 
-            btnAdmission = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "btnAdmission";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "button");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("type", "button");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("accesskey", "S");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("accesskey", "S");
+            @__ctrl.Value = "Save [Alt+S]";
 
-            @__ctrl1.Value = "Save [Alt+S]";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "NewButton");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("class", "NewButton");
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "height: 30px; width: 100px; ");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 30px; width: 100px; ");
 
             return @__ctrl;
         }
@@ -1029,21 +995,19 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlInputSubmit();
 
-            System.Web.UI.HtmlControls.HtmlInputSubmit @__ctrl1 = @__ctrl;
+            btnRegClose = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "btnRegClose";
 
-            btnRegClose = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "btnRegClose";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "submit");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("type", "submit");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("accesskey", "O");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("accesskey", "O");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "NewButton");
 
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("class", "NewButton");
+            @__ctrl.Value = "Close [Alt+O]";
 
-            @__ctrl1.Value = "Close [Alt+O]";
-
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "height: 30px; width: 100px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: 30px; width: 100px;");
 
             return @__ctrl;
         }
@@ -1055,86 +1019,84 @@ namespace ASP {
 
             @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
 
-            System.Web.UI.HtmlControls.HtmlForm @__ctrl1 = @__ctrl;
-
-            form1 = @__ctrl1; 
-            @__ctrl1.TemplateControl = this;
-            @__ctrl1.ID = "form1";
+            form1 = @__ctrl; 
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "form1";
 
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
 
-            System.Web.UI.ScriptManager @__ctrl2;
-            @__ctrl2 = this.__BuildControlScriptManager1();
+            System.Web.UI.ScriptManager @__ctrl1;
+            @__ctrl1 = this.__BuildControlScriptManager1();
+            __parser.AddParsedSubObject(@__ctrl1);
+
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+
+            System.Web.UI.WebControls.Repeater @__ctrl2;
+            @__ctrl2 = this.__BuildControlrptdocuments();
             __parser.AddParsedSubObject(@__ctrl2);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
 
-            System.Web.UI.WebControls.Repeater @__ctrl3;
-            @__ctrl3 = this.__BuildControlrptdocuments();
+            System.Web.UI.UpdatePanel @__ctrl3;
+            @__ctrl3 = this.__BuildControlUpdatePanel3();
             __parser.AddParsedSubObject(@__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
-
-            System.Web.UI.UpdatePanel @__ctrl4;
-            @__ctrl4 = this.__BuildControlUpdatePanel3();
-            __parser.AddParsedSubObject(@__ctrl4);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <table style=\"width: 100%;\">\r\n            <tr>\r\n                <td>Reasons</td>\r\n                <td>"));
 
-            System.Web.UI.WebControls.TextBox @__ctrl5;
-            @__ctrl5 = this.__BuildControltxtreasons();
-            __parser.AddParsedSubObject(@__ctrl5);
+            System.Web.UI.WebControls.TextBox @__ctrl4;
+            @__ctrl4 = this.__BuildControltxtreasons();
+            __parser.AddParsedSubObject(@__ctrl4);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                <td>Approving Authority</td>\r\n                <td>"));
 
-            System.Web.UI.WebControls.DropDownList @__ctrl6;
-            @__ctrl6 = this.__BuildControlDdlAuthority();
-            __parser.AddParsedSubObject(@__ctrl6);
+            System.Web.UI.WebControls.DropDownList @__ctrl5;
+            @__ctrl5 = this.__BuildControlDdlAuthority();
+            __parser.AddParsedSubObject(@__ctrl5);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            </tr>\r\n        </table>\r\n        "));
 
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl6;
+            @__ctrl6 = this.__BuildControlhidAdmissionDate();
+            __parser.AddParsedSubObject(@__ctrl6);
+
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl7;
-            @__ctrl7 = this.__BuildControlhidAdmissionDate();
+            @__ctrl7 = this.__BuildControlhidallowcategorychange();
             __parser.AddParsedSubObject(@__ctrl7);
 
-            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl8;
-            @__ctrl8 = this.__BuildControlhidallowcategorychange();
+            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl8;
+            @__ctrl8 = this.__BuildControlbtnBlock();
             __parser.AddParsedSubObject(@__ctrl8);
 
             System.Web.UI.HtmlControls.HtmlInputButton @__ctrl9;
-            @__ctrl9 = this.__BuildControlbtnBlock();
+            @__ctrl9 = this.__BuildControlbtnscheme();
             __parser.AddParsedSubObject(@__ctrl9);
-
-            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl10;
-            @__ctrl10 = this.__BuildControlbtnscheme();
-            __parser.AddParsedSubObject(@__ctrl10);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <div style=\"text-align: center;\">\r\n            "));
 
-            System.Web.UI.WebControls.Button @__ctrl11;
-            @__ctrl11 = this.__BuildControlbtDelete();
+            System.Web.UI.WebControls.Button @__ctrl10;
+            @__ctrl10 = this.__BuildControlbtDelete();
+            __parser.AddParsedSubObject(@__ctrl10);
+
+            System.Web.UI.HtmlControls.HtmlInputSubmit @__ctrl11;
+            @__ctrl11 = this.__BuildControlbtnClear();
             __parser.AddParsedSubObject(@__ctrl11);
 
-            System.Web.UI.HtmlControls.HtmlInputSubmit @__ctrl12;
-            @__ctrl12 = this.__BuildControlbtnClear();
+            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl12;
+            @__ctrl12 = this.__BuildControldivimgSearch();
             __parser.AddParsedSubObject(@__ctrl12);
 
             System.Web.UI.HtmlControls.HtmlInputButton @__ctrl13;
-            @__ctrl13 = this.__BuildControldivimgSearch();
+            @__ctrl13 = this.__BuildControlbtnPrint2();
             __parser.AddParsedSubObject(@__ctrl13);
 
             System.Web.UI.HtmlControls.HtmlInputButton @__ctrl14;
-            @__ctrl14 = this.__BuildControlbtnPrint2();
+            @__ctrl14 = this.__BuildControlbtnAdmission();
             __parser.AddParsedSubObject(@__ctrl14);
 
-            System.Web.UI.HtmlControls.HtmlInputButton @__ctrl15;
-            @__ctrl15 = this.__BuildControlbtnAdmission();
+            System.Web.UI.HtmlControls.HtmlInputSubmit @__ctrl15;
+            @__ctrl15 = this.__BuildControlbtnRegClose();
             __parser.AddParsedSubObject(@__ctrl15);
-
-            System.Web.UI.HtmlControls.HtmlInputSubmit @__ctrl16;
-            @__ctrl16 = this.__BuildControlbtnRegClose();
-            __parser.AddParsedSubObject(@__ctrl16);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </div>\r\n    "));
 
