@@ -566,7 +566,7 @@ namespace ASP {
 
             // Tab index 4 places the wristband list after the gate pass print element, which
             // carries tabindex 3 in its markup.
-            @__ctrl.TabIndex = ((short)(4));
+            @__ctrl.TabIndex = 4;
 
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onchange", "ChangeWristPrint(this.name)");
 
@@ -762,9 +762,7 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "chooseCombo");
 
             // The width is 88 percent of the containing element, not a pixel size.
-            System.Web.UI.WebControls.Unit @__unit = new System.Web.UI.WebControls.Unit(88, System.Web.UI.WebControls.UnitType.Percentage);
-
-            @__ctrl.Width = @__unit;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(88, System.Web.UI.WebControls.UnitType.Percentage);
 
             this.__BuildControl__control111(@__ctrl.Items);
 
