@@ -675,9 +675,9 @@ namespace ASP {
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n               \r\n                          "));
 
-            System.Web.UI.HtmlControls.HtmlTableRow __ctrl2;
-            __ctrl2 = this.__BuildControltrWristPrint();
-            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl2;
+            @__ctrl2 = this.__BuildControltrWristPrint();
+            __parser.AddParsedSubObject(@__ctrl2);
 
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                      \r\n                                       \r\n                  \r\n    " +
                             "            </table>\r\n                     "));
