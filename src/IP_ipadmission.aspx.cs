@@ -58,10 +58,10 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ip_ipadmission_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/IP/IPAdmission.aspx";
-            if ((global::ASP.ip_ipadmission_aspx.@__initialized == false)) {
-                global::ASP.ip_ipadmission_aspx.@__stringResource = this.ReadStringResource();
-                global::ASP.ip_ipadmission_aspx.@__initialized = true;
+            this.AppRelativeVirtualPath = "~/IP/IPAdmission.aspx";
+            if (!@__initialized) {
+                @__stringResource = this.ReadStringResource();
+                @__initialized = true;
             }
         }
         
@@ -1117,7 +1117,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            this.SetStringResourcePointer(global::ASP.ip_ipadmission_aspx.@__stringResource, 0);
+            this.SetStringResourcePointer(@__stringResource, 0);
             this.__BuildControlTree(this);
         }
     }
